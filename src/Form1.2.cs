@@ -146,6 +146,9 @@ namespace MidiPatchbayExtended
                 for (var j = 0; j < 32; j++)
                     for (var k = 0; k < 24; k++)
                         FilterMatrix[i, j, k] = FilterMatrixMemory[CurrentPatch - 1, i, j, k];
+
+            // In Indi and Merge modes the panel then shows the loaded routes, its lights on again.
+            if (mode != Mode.Patch && IsHandleCreated) pictureBox_Click(PictureBoxList[64 + (int)mode], null);
         }
 
         private void lockAspectRatioToolStripMenuItem_Click(object sender, EventArgs e)

@@ -26,6 +26,53 @@ namespace MidiPatchbayExtended
         double x1 = 34, x2 = 246;
         double y1 = 231, y2 = 297;
 
+        delegate void TDeleg1();
+        delegate void TDeleg2(object sender, EventArgs e);
+        TDeleg1 deleg1;
+        TDeleg2 deleg2;
+
+        // The order gives each mode its button: PictureBoxList[64 + (int)mode].
+        enum Mode { Indi, Patch, Merge }
+        Mode mode = Mode.Indi;
+        // The selected input in Indi mode and the selected output in Merge mode, 1-32.
+        int InNum;
+        int OutNum = 1;
+        // Per port (0-31 inputs, 32-63 outputs): lightTimer ticks left of the activity light.
+        int[] LEDActivity;
+        // Milliseconds left of the Patch Save confirmation.
+        int ConfTime;
+        bool ButtonEventOccured;
+
+        List<Image> imgList;
+        List<PictureBox> PictureBoxList;
+        List<Label> labelsList;
+        Labels labels;
+        Dictionary<string, double> scaleFactors;
+        double currentAspectRatio;
+        int oldW, oldH;
+
+        string[] presets;
+        bool[,] PatchMatrix;
+        bool[,,] Memory;
+        bool[,,] FilterMatrix;
+        bool[,,,] FilterMatrixMemory;
+
+        System.Timers.Timer timer;
+        System.Timers.Timer midiTimer;
+        System.Timers.Timer lightTimer;
+        int MidiTimerInterval;
+        List<Object>[] messages1;
+        List<Object>[] messages2;
+        MidiIn[] midiIns = new MidiIn[32];
+        MidiOut[] midiOuts = new MidiOut[32];
+        Settings[] settings;
+
+        System.IO.FileInfo MemoryFile;
+        System.IO.BinaryReader MemoryReader;
+        System.IO.BinaryWriter MemoryWriter;
+        System.IO.FileInfo SettingsFile;
+        System.IO.BinaryReader SettingsReader;
+
         #endregion
 
         #region Init
@@ -723,13 +770,21 @@ namespace MidiPatchbayExtended
             // range.
             presetsList.SelectedIndex = 0;
 
+            CheckUpdate(true);
+
+            #endregion
+        }
+
+        // Asks the vendor's version list whether a newer version is published, and offers it.
+        private void CheckUpdate(bool silent)
+        {
             ///Version
 
 
-            string url = "https://www.vendor.example/SoftwareVersions.xml";
+            string url = System.Configuration.ConfigurationManager.AppSettings["UpdateUrl"] ?? "https://www.vendor.example/SoftwareVersions.xml";
 
-            // Any failure here, such as no network, a missing element or a parse error, is
-            // swallowed, so startup continues without an update prompt.
+            // Any failure here, such as no network, a missing element or a parse error, ends the
+            // check; the silent check at startup says nothing of it and goes on without a prompt.
             try
             {
                 // The |= adds TLS 1.2 to whatever protocols are already enabled rather than
@@ -759,16 +814,14 @@ namespace MidiPatchbayExtended
                     {
                         Update Upd = new Update(version, url2, Infos.CompanyPlusTitle());
                         Upd.ShowDialog();
+                        return;
                     }
+                if (!silent) MessageBox.Show("This version is up to date.", Infos.CompanyPlusTitle());
             }
             catch (Exception)
             {
-                
-                
+                if (!silent) MessageBox.Show("The update check failed.", Infos.CompanyPlusTitle());
             }
-            
-            
-            #endregion
         }
 
         private void lb_Click(object sender, EventArgs e)

@@ -37,10 +37,10 @@ namespace MidiPatchbayExtended {
                 espacio2 = -11;
                 for (int j = 1; j <= 32; j++) {
                     CheckBox cb = new CheckBox();
-                    // The flat index is (output-1) + (input-1)*32, where output is j, the first
-                    // index of pm and fm, and input is i. ch2_CheckedChanged reverses it with
-                    // actual % 32 and actual / 32. For example, cb05_03 gives 4 + 2*32 = 68, and
-                    // 68 % 32 = 4, 68 / 32 = 2.
+                    // The flat index is (input-1) + (output-1)*32, where input is j, the row and
+                    // the first index of pm and fm, and output is i, the column. ch2_CheckedChanged
+                    // reverses it with actual % 32 and actual / 32. For example, cb05_03 gives
+                    // 4 + 2*32 = 68, and 68 % 32 = 4, 68 / 32 = 2.
                     checkboxes[j - 1 + ((i - 1) * 32)] = cb;
                     // The name has the form "cbJJ_II", always two digits each because of D2. The
                     // handlers read the numbers back with Substring(2,2) and Substring(5,2), so
