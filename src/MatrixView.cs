@@ -195,6 +195,9 @@ namespace MidiPatchbayExtended {
             for (int i = 0; i < 24; i++) {
                 checkboxesch[i].Checked = fm[0, 0, i];
             }
+            // Scaled for a larger font, panel1 reaches over the channel and type boxes added
+            // after it, which would then lie under it.
+            panel1.SendToBack();
             ResumeLayout();
         }
 
