@@ -50,9 +50,9 @@ namespace MidiPatchbayExtended
 
         private void PatchSave()
         {
-            // The selected list row maps to slot SelectedIndex + 1; with no selection this gives 0
-            // and the Memory index below becomes -1.
-            CurrentPatch = presetsList.SelectedIndex + 1;
+            // The selected list row maps to slot SelectedIndex + 1; with no selection Math.Max keeps
+            // slot 1, the one that presetsList_SelectedIndexChanged loads then.
+            CurrentPatch = Math.Max(presetsList.SelectedIndex + 1, 1);
 
 
             for (var i = 0; i < 32; i++)
@@ -105,7 +105,8 @@ namespace MidiPatchbayExtended
 
         private void toolStripTextBox1_Click(object sender, EventArgs e)
         {
-            var i = presetsList.SelectedIndex;
+            // With no selection this is patch 1, the one that PatchSave then saves.
+            var i = Math.Max(presetsList.SelectedIndex, 0);
 
             // An empty input, which includes Cancel, leaves the name unchanged.
             var Input = Interaction.InputBox("Patch name:", "Rename current patch", presets[i]);

@@ -685,8 +685,8 @@ namespace MidiPatchbayExtended
                 // The preset names block is read only when the stored version is at least 1.3, and
                 // it comes after both boolean blocks. The file layout is: version string, then
                 // 64×32×32 routing flags, then 64×32×32×24 filter flags, then 1024 preset strings.
-                // For example, "v1.3" passes this test and "v1.2" does not.
-                if (versionMajor >= 1 && versionMinor >= 3)
+                // For example, "v1.3" and "v2.0" pass this test and "v1.2" does not.
+                if (versionMajor > 1 || (versionMajor == 1 && versionMinor >= 3))
                     for (int i = 0; i < (8 * 8 * 8 * 2); i++)
                         presets[i] = MemoryReader.ReadString();
                 MemoryReader.Close();
@@ -742,7 +742,7 @@ namespace MidiPatchbayExtended
                     }
                     // Entries 0–31 are the input labels and entries 32–63 are the output labels,
                     // because labelsList was filled in that order.
-                    if (versionMajor >= 1 && versionMinor >= 2)
+                    if (versionMajor > 1 || (versionMajor == 1 && versionMinor >= 2))
                         labelsList[i].Text = SettingsReader.ReadString();
 
                 }
@@ -785,13 +785,15 @@ namespace MidiPatchbayExtended
 
             // Any failure here, such as no network, a missing element or a parse error, ends the
             // check; the silent check at startup says nothing of it and goes on without a prompt.
+            // Either way the reader and its stream are closed at the end.
+            System.Xml.XmlTextReader reader = null;
             try
             {
                 // The |= adds TLS 1.2 to whatever protocols are already enabled rather than
                 // replacing them.
                 System.Net.ServicePointManager.SecurityProtocol |= System.Net.SecurityProtocolType.Tls12;
 
-                var reader = new System.Xml.XmlTextReader(url);
+                reader = new System.Xml.XmlTextReader(url);
                 // With a null resolver, external DTDs and entities referenced by the downloaded
                 // XML are not fetched.
                 reader.XmlResolver = null;
@@ -821,6 +823,10 @@ namespace MidiPatchbayExtended
             catch (Exception)
             {
                 if (!silent) MessageBox.Show("The update check failed.", Infos.CompanyPlusTitle());
+            }
+            finally
+            {
+                reader?.Close();
             }
         }
 

@@ -237,10 +237,9 @@ namespace MidiPatchbayExtended {
         }
 
         private void panel1_Paint(object sender, PaintEventArgs e) {
-            // This draws the border around the clip rectangle, so a partial repaint draws it
-            // around only the invalidated area.
-            e.Graphics.DrawRectangle(Pens.Gray, e.ClipRectangle.Left, e.ClipRectangle.Top,
-                e.ClipRectangle.Width - 1, e.ClipRectangle.Height - 1);
+            // The border goes around the whole panel, also when a repaint covers only a part of it.
+            e.Graphics.DrawRectangle(Pens.Gray, 0, 0,
+                panel1.ClientSize.Width - 1, panel1.ClientSize.Height - 1);
             base.OnPaint(e);
         }
 

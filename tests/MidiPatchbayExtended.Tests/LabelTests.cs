@@ -36,6 +36,12 @@ namespace MidiPatchbayExtended.Tests
             Assert.Equal("Keys", labelsList[2].Text);
             Assert.Equal("Synth", labelsList[32 + 1].Text);
             Assert.Equal("Synth", Get<TextBox[]>(Get<Labels>(form, "labels"), "boxes")[32 + 1].Text);
+            Quit(form);
+
+            // A file of a later version keeps its labels too.
+            StampVersion("Settings.dat", "v2.0");
+            form = Start();
+            Assert.Equal("Keys", Get<List<Label>>(form, "labelsList")[2].Text);
         }
 
         [Fact]

@@ -83,6 +83,32 @@ namespace MidiPatchbayExtended.Tests
             presetsList.SelectedIndex = 1;
             Assert.True(Get<bool[,]>(form, "PatchMatrix")[0, 6]);
             Assert.Equal(1, Look(form, 32 + 6));
+            Quit(form);
+
+            // A file of a later version keeps its names too.
+            StampVersion("Presets.dat", "v2.0");
+            form = Start();
+            Assert.Equal("Strings", Get<ToolStripComboBox>(form, "presetsList").Items[1]);
+        }
+
+        [Fact]
+        public void WithNoPatchSelectedSaveAndRenameTakePatch1()
+        {
+            Form1 form = Start();
+            ToolStripComboBox presetsList = Get<ToolStripComboBox>(form, "presetsList");
+            presetsList.SelectedIndex = -1;
+            Click(form, 32 + 6);
+            Call(form, "toolStripTextBox2_Click", form, EventArgs.Empty);
+            Assert.True(Get<bool[,,]>(form, "Memory")[0, 0, 6]);
+
+            presetsList.SelectedIndex = -1;
+            OnDialog(dialog =>
+            {
+                Find<TextBox>(dialog, t => true).Text = "Drums";
+                Find<Button>(dialog, b => b.Text == "OK").PerformClick();
+            });
+            Call(form, "toolStripTextBox1_Click", form, EventArgs.Empty);
+            Assert.Equal("Drums", presetsList.Items[0]);
         }
 
         [Fact]

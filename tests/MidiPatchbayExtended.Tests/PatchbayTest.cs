@@ -54,6 +54,13 @@ namespace MidiPatchbayExtended.Tests
             Call(form, "quitToolStripMenuItem_Click", form, EventArgs.Empty);
         }
 
+        // Writes another version's header, as long as "v1.3", at the start of a file that the program wrote.
+        protected static void StampVersion(string file, string version)
+        {
+            using (BinaryWriter writer = new BinaryWriter(File.OpenWrite(file)))
+                writer.Write(version);
+        }
+
         protected static T Get<T>(object target, string name)
         {
             return (T)Field(target, name).GetValue(target);
