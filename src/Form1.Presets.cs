@@ -6,6 +6,7 @@ using Microsoft.VisualBasic;
 
 namespace MidiPatchbayExtended
 {
+    // The patch list and Presets.dat, the power button and the tray icon.
     public partial class Form1 : Form
     {
         private void notifyIcon1_MouseDoubleClick(object sender, MouseEventArgs e)
