@@ -29,9 +29,9 @@ namespace MidiPatchbayExtended
             this.quitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.viewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.lockAspectRatioToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripTextBox1 = new System.Windows.Forms.ToolStripButton();
+            this.renamePatchToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.presetsList = new System.Windows.Forms.ToolStripComboBox();
-            this.toolStripTextBox2 = new System.Windows.Forms.ToolStripButton();
+            this.savePatchToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.panel1 = new System.Windows.Forms.Panel();
             this.Row2 = new System.Windows.Forms.TableLayoutPanel();
             this.Row1 = new System.Windows.Forms.TableLayoutPanel();
@@ -183,7 +183,7 @@ namespace MidiPatchbayExtended
             this.BackPicture = new System.Windows.Forms.PictureBox();
             this.PatchButton = new System.Windows.Forms.PictureBox();
             this.IndiButton = new System.Windows.Forms.PictureBox();
-            this.mToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.minimizeToTrayIconToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.notifyIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
             this.menuStrip1.SuspendLayout();
             this.panel1.SuspendLayout();
@@ -267,9 +267,9 @@ namespace MidiPatchbayExtended
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.optionsToolStripMenuItem,
             this.viewToolStripMenuItem,
-            this.toolStripTextBox1,
+            this.renamePatchToolStripButton,
             this.presetsList,
-            this.toolStripTextBox2});
+            this.savePatchToolStripButton});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Padding = new System.Windows.Forms.Padding(6, 0, 0, 0);
@@ -352,7 +352,7 @@ namespace MidiPatchbayExtended
             // 
             this.viewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.lockAspectRatioToolStripMenuItem,
-            this.mToolStripMenuItem});
+            this.minimizeToTrayIconToolStripMenuItem});
             this.viewToolStripMenuItem.Name = "viewToolStripMenuItem";
             this.viewToolStripMenuItem.Size = new System.Drawing.Size(44, 18);
             this.viewToolStripMenuItem.Text = "View";
@@ -368,18 +368,18 @@ namespace MidiPatchbayExtended
             this.lockAspectRatioToolStripMenuItem.CheckedChanged += new System.EventHandler(this.lockAspectRatioToolStripMenuItem_CheckedChanged);
             this.lockAspectRatioToolStripMenuItem.Click += new System.EventHandler(this.lockAspectRatioToolStripMenuItem_Click);
             // 
-            // toolStripTextBox1
+            // renamePatchToolStripButton
             // 
-            this.toolStripTextBox1.AutoSize = false;
-            this.toolStripTextBox1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.toolStripTextBox1.ForeColor = System.Drawing.Color.Black;
-            this.toolStripTextBox1.Margin = new System.Windows.Forms.Padding(0);
-            this.toolStripTextBox1.Name = "toolStripTextBox1";
-            this.toolStripTextBox1.Size = new System.Drawing.Size(70, 24);
-            this.toolStripTextBox1.Text = "Patch:";
-            this.toolStripTextBox1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.toolStripTextBox1.ToolTipText = "Click to rename current patch";
-            this.toolStripTextBox1.Click += new System.EventHandler(this.toolStripTextBox1_Click);
+            this.renamePatchToolStripButton.AutoSize = false;
+            this.renamePatchToolStripButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.renamePatchToolStripButton.ForeColor = System.Drawing.Color.Black;
+            this.renamePatchToolStripButton.Margin = new System.Windows.Forms.Padding(0);
+            this.renamePatchToolStripButton.Name = "renamePatchToolStripButton";
+            this.renamePatchToolStripButton.Size = new System.Drawing.Size(70, 24);
+            this.renamePatchToolStripButton.Text = "Patch:";
+            this.renamePatchToolStripButton.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.renamePatchToolStripButton.ToolTipText = "Click to rename current patch";
+            this.renamePatchToolStripButton.Click += new System.EventHandler(this.renamePatchToolStripButton_Click);
             // 
             // presetsList
             // 
@@ -392,15 +392,15 @@ namespace MidiPatchbayExtended
             this.presetsList.ToolTipText = "Select patch to load it";
             this.presetsList.SelectedIndexChanged += new System.EventHandler(this.presetsList_SelectedIndexChanged);
             // 
-            // toolStripTextBox2
+            // savePatchToolStripButton
             // 
-            this.toolStripTextBox2.AutoSize = false;
-            this.toolStripTextBox2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.toolStripTextBox2.Name = "toolStripTextBox2";
-            this.toolStripTextBox2.Size = new System.Drawing.Size(100, 22);
-            this.toolStripTextBox2.Text = "Save";
-            this.toolStripTextBox2.ToolTipText = "Save patch changes to the Presets.dat file";
-            this.toolStripTextBox2.Click += new System.EventHandler(this.toolStripTextBox2_Click);
+            this.savePatchToolStripButton.AutoSize = false;
+            this.savePatchToolStripButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.savePatchToolStripButton.Name = "savePatchToolStripButton";
+            this.savePatchToolStripButton.Size = new System.Drawing.Size(100, 22);
+            this.savePatchToolStripButton.Text = "Save";
+            this.savePatchToolStripButton.ToolTipText = "Save patch changes to the Presets.dat file";
+            this.savePatchToolStripButton.Click += new System.EventHandler(this.savePatchToolStripButton_Click);
             // 
             // panel1
             // 
@@ -2400,12 +2400,12 @@ namespace MidiPatchbayExtended
             this.IndiButton.TabStop = false;
             this.IndiButton.Tag = "";
             // 
-            // mToolStripMenuItem
+            // minimizeToTrayIconToolStripMenuItem
             // 
-            this.mToolStripMenuItem.Name = "mToolStripMenuItem";
-            this.mToolStripMenuItem.Size = new System.Drawing.Size(186, 22);
-            this.mToolStripMenuItem.Text = "Minimize to tray icon";
-            this.mToolStripMenuItem.Click += new System.EventHandler(this.mToolStripMenuItem_Click);
+            this.minimizeToTrayIconToolStripMenuItem.Name = "minimizeToTrayIconToolStripMenuItem";
+            this.minimizeToTrayIconToolStripMenuItem.Size = new System.Drawing.Size(186, 22);
+            this.minimizeToTrayIconToolStripMenuItem.Text = "Minimize to tray icon";
+            this.minimizeToTrayIconToolStripMenuItem.Click += new System.EventHandler(this.minimizeToTrayIconToolStripMenuItem_Click);
             // 
             // notifyIcon1
             // 
@@ -2522,9 +2522,9 @@ namespace MidiPatchbayExtended
         private System.Windows.Forms.ToolStripMenuItem quitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem viewToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem lockAspectRatioToolStripMenuItem;
-        private System.Windows.Forms.ToolStripButton toolStripTextBox1;
+        private System.Windows.Forms.ToolStripButton renamePatchToolStripButton;
         private System.Windows.Forms.ToolStripComboBox presetsList;
-        private System.Windows.Forms.ToolStripButton toolStripTextBox2;
+        private System.Windows.Forms.ToolStripButton savePatchToolStripButton;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.TableLayoutPanel Row2;
         private System.Windows.Forms.TableLayoutPanel Row1;
@@ -2676,7 +2676,7 @@ namespace MidiPatchbayExtended
         private System.Windows.Forms.PictureBox BackPicture;
         private System.Windows.Forms.PictureBox PatchButton;
         private System.Windows.Forms.PictureBox IndiButton;
-        private System.Windows.Forms.ToolStripMenuItem mToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem minimizeToTrayIconToolStripMenuItem;
         private System.Windows.Forms.NotifyIcon notifyIcon1;
     }
 }

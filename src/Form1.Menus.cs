@@ -37,7 +37,7 @@ namespace MidiPatchbayExtended
             CheckUpdate(false);
         }
 
-        private void mToolStripMenuItem_Click(object sender, EventArgs e)
+        private void minimizeToTrayIconToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Hide();
             notifyIcon1.Visible = true;

@@ -43,7 +43,7 @@ namespace MidiPatchbayExtended
                 {
                     midiIns[p] = new MidiIn(d);
                     // NAudio raises this on its own thread; midiTimer takes the queue.
-                    midiIns[p].MessageReceived += (s, e) => { lock (messages1[port]) messages1[port].Add(e.RawMessage); };
+                    midiIns[p].MessageReceived += (s, e) => { lock (receivedMessages[port]) receivedMessages[port].Add(e.RawMessage); };
                     midiIns[p].Start();
                 }
                 d = Array.FindIndex(outs, device => device.Matches(settings[32 + port]));
@@ -69,16 +69,16 @@ namespace MidiPatchbayExtended
         // type flag (16-22), a system message flag 23.
         private void midiTimer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
-            lock (messages2)
+            lock (messagesToRoute)
             {
                 for (int i = 0; i < 32; i++)
                 {
-                    lock (messages1[i])
+                    lock (receivedMessages[i])
                     {
-                        messages2[i].AddRange(messages1[i]);
-                        messages1[i].Clear();
+                        messagesToRoute[i].AddRange(receivedMessages[i]);
+                        receivedMessages[i].Clear();
                     }
-                    foreach (int message in messages2[i])
+                    foreach (int message in messagesToRoute[i])
                     {
                         int status = message & 0xFF;
                         int type = status >= 0xF0 ? 23 : 16 + (status >> 4) - 8;
@@ -90,7 +90,7 @@ namespace MidiPatchbayExtended
                                 LEDActivity[32 + o] = LightTime;
                             }
                     }
-                    messages2[i].Clear();
+                    messagesToRoute[i].Clear();
                 }
             }
         }

@@ -129,7 +129,7 @@ namespace MidiPatchbayExtended
         private void lightTimer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
             if (IsHandleCreated)
-                BeginInvoke(deleg1);
+                BeginInvoke(lightCallback);
         }
 
         // Counts down the Patch Save confirmation; at its end, or at a click, the mode is shown again.
@@ -141,7 +141,7 @@ namespace MidiPatchbayExtended
             if (ConfTime <= 0 || ButtonEventOccured)
             {
                 ConfTime = 0;
-                BeginInvoke(deleg2, PictureBoxList[64 + (int)mode], null);
+                BeginInvoke(clickCallback, PictureBoxList[64 + (int)mode], null);
             }
         }
 

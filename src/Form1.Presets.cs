@@ -99,12 +99,12 @@ namespace MidiPatchbayExtended
             MemoryWriter.Close();
         }
 
-        private void toolStripTextBox2_Click(object sender, EventArgs e)
+        private void savePatchToolStripButton_Click(object sender, EventArgs e)
         {
             PatchSave();
         }
 
-        private void toolStripTextBox1_Click(object sender, EventArgs e)
+        private void renamePatchToolStripButton_Click(object sender, EventArgs e)
         {
             // With no selection this is patch 1, the one that PatchSave then saves.
             var i = Math.Max(presetsList.SelectedIndex, 0);

@@ -26,10 +26,10 @@ namespace MidiPatchbayExtended
         double x1 = 34, x2 = 246;
         double y1 = 231, y2 = 297;
 
-        delegate void TDeleg1();
-        delegate void TDeleg2(object sender, EventArgs e);
-        TDeleg1 deleg1;
-        TDeleg2 deleg2;
+        delegate void LightCallback();
+        delegate void ClickCallback(object sender, EventArgs e);
+        LightCallback lightCallback;
+        ClickCallback clickCallback;
 
         // The order gives each mode its button: PictureBoxList[64 + (int)mode].
         enum Mode { Indi, Patch, Merge }
@@ -61,8 +61,8 @@ namespace MidiPatchbayExtended
         System.Timers.Timer midiTimer;
         System.Timers.Timer lightTimer;
         int MidiTimerInterval;
-        List<Object>[] messages1;
-        List<Object>[] messages2;
+        List<Object>[] receivedMessages;
+        List<Object>[] messagesToRoute;
         MidiIn[] midiIns = new MidiIn[32];
         MidiOut[] midiOuts = new MidiOut[32];
         Settings[] settings;
@@ -86,8 +86,8 @@ namespace MidiPatchbayExtended
 
             notifyIcon1.Visible = false;
 
-            deleg1 = new TDeleg1(Light); //for lightTimer
-            deleg2 = new TDeleg2(pictureBox_Click); //gui event handling
+            lightCallback = new LightCallback(Light); //for lightTimer
+            clickCallback = new ClickCallback(pictureBox_Click); //gui event handling
 
             ///Light On or Off all or nothing
             LEDActivity = new int[14 * 8];
@@ -613,13 +613,13 @@ namespace MidiPatchbayExtended
             lightTimer.Elapsed += lightTimer_Elapsed;
             lightTimer.Stop();
 
-            messages1 = new List<Object>[32];
+            receivedMessages = new List<Object>[32];
             for (int i = 0; i < 32; i++)
-                messages1[i] = new List<Object>();
+                receivedMessages[i] = new List<Object>();
 
-            messages2 = new List<Object>[32];
+            messagesToRoute = new List<Object>[32];
             for (int i = 0; i < 32; i++)
-                messages2[i] = new List<Object>();
+                messagesToRoute[i] = new List<Object>();
 
             settings = new Settings[8 * 8];
 
@@ -806,7 +806,7 @@ namespace MidiPatchbayExtended
                 string version = reader.ReadElementString("version");
 
                 reader.ReadToFollowing("url");
-                string url2 = reader.ReadElementString("url");
+                string downloadUrl = reader.ReadElementString("url");
 
                 // An update is offered only when the published version matches neither the
                 // three-part form (e.g. "1.3.0") nor the two-part form (e.g. "1.3") of this
@@ -814,7 +814,7 @@ namespace MidiPatchbayExtended
                 if (version != (Infos.AssemblyVersion().Major + "." + Infos.AssemblyVersion().Minor + "." + Infos.AssemblyVersion().Build))
                     if (version != (Infos.AssemblyVersion().Major + "." + Infos.AssemblyVersion().Minor))
                     {
-                        Update Upd = new Update(version, url2, Infos.CompanyPlusTitle());
+                        Update Upd = new Update(version, downloadUrl, Infos.CompanyPlusTitle());
                         Upd.ShowDialog();
                         return;
                     }
@@ -834,9 +834,9 @@ namespace MidiPatchbayExtended
         {
             Label lb = (Label)sender;
 
-            SetLabel tsl = new SetLabel(lb);
+            SetLabel setLabel = new SetLabel(lb);
             
-            if ( tsl.ShowDialog() == DialogResult.OK){
+            if ( setLabel.ShowDialog() == DialogResult.OK){
                 // The list index, 0–63, tells Labels which label changed. Settings are written
                 // only when the dialog returns OK.
                 labels.UpdateLabel(labelsList.IndexOf(lb));

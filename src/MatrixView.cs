@@ -63,7 +63,7 @@ namespace MidiPatchbayExtended {
                     cb.CheckedChanged += new EventHandler(ch_CheckedChanged);
                     // Right-clicking selects a connection without toggling it. A left click
                     // toggles the route through CheckedChanged.
-                    cb.MouseDown += new MouseEventHandler(ch_MouseClick);
+                    cb.MouseDown += new MouseEventHandler(ch_MouseDown);
                     cb.BackColor = Color.Black;
                     cb.ForeColor = Color.Black;
                 }
@@ -201,7 +201,7 @@ namespace MidiPatchbayExtended {
             ResumeLayout();
         }
 
-        private void ch_MouseClick(object sender, MouseEventArgs e) {
+        private void ch_MouseDown(object sender, MouseEventArgs e) {
             if (e.Button == MouseButtons.Right) {
                 // Only one box carries the selection colour: the previous one is cleared before
                 // the new one is marked.

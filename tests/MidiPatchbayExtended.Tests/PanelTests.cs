@@ -67,7 +67,7 @@ namespace MidiPatchbayExtended.Tests
                 Find<TextBox>(dialog, t => true).Text = "Strings";
                 Find<Button>(dialog, b => b.Text == "OK").PerformClick();
             });
-            Call(first, "toolStripTextBox1_Click", first, EventArgs.Empty);
+            Call(first, "renamePatchToolStripButton_Click", first, EventArgs.Empty);
             Click(first, 32 + 6);
             Click(first, 68);
             Click(first, 32 + 6);
@@ -98,7 +98,7 @@ namespace MidiPatchbayExtended.Tests
             ToolStripComboBox presetsList = Get<ToolStripComboBox>(form, "presetsList");
             presetsList.SelectedIndex = -1;
             Click(form, 32 + 6);
-            Call(form, "toolStripTextBox2_Click", form, EventArgs.Empty);
+            Call(form, "savePatchToolStripButton_Click", form, EventArgs.Empty);
             Assert.True(Get<bool[,,]>(form, "Memory")[0, 0, 6]);
 
             presetsList.SelectedIndex = -1;
@@ -107,7 +107,7 @@ namespace MidiPatchbayExtended.Tests
                 Find<TextBox>(dialog, t => true).Text = "Drums";
                 Find<Button>(dialog, b => b.Text == "OK").PerformClick();
             });
-            Call(form, "toolStripTextBox1_Click", form, EventArgs.Empty);
+            Call(form, "renamePatchToolStripButton_Click", form, EventArgs.Empty);
             Assert.Equal("Drums", presetsList.Items[0]);
         }
 

@@ -18,7 +18,7 @@ namespace MidiPatchbayExtended.Tests
                 // Boxes are named cb<input>_<output>: rows are inputs, columns outputs.
                 CheckBox route = Find<CheckBox>(dialog, c => c.Name == "cb03_05");
                 route.Checked = true;
-                Call(dialog, "ch_MouseClick", route, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+                Call(dialog, "ch_MouseDown", route, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
                 Find<CheckBox>(dialog, c => c.Name == "cbch02").Checked = false;
                 Find<CheckBox>(dialog, c => c.Name == "cbch18").Checked = false;
                 dialog.Close();
@@ -58,7 +58,7 @@ namespace MidiPatchbayExtended.Tests
         {
             Form1 form = Start();
             NotifyIcon icon = Get<NotifyIcon>(form, "notifyIcon1");
-            Call(form, "mToolStripMenuItem_Click", form, EventArgs.Empty);
+            Call(form, "minimizeToTrayIconToolStripMenuItem_Click", form, EventArgs.Empty);
             Assert.False(form.Visible);
             Assert.True(icon.Visible);
             Call(form, "notifyIcon1_MouseDoubleClick", icon, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
