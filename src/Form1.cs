@@ -602,7 +602,7 @@ namespace MidiPatchbayExtended
 
             // Integer math gives 44100 / 256 = 172 buffers per second, and 1000 / 172 = 5 ms. The
             // light timer then gets 5 / 2 = 2 ms. midiTimer is created but not started here.
-            MidiTimerInterval = (int)(1000 / (samplerate / buffer));
+            MidiTimerInterval = 1000 / (samplerate / buffer);
             midiTimer = new System.Timers.Timer(MidiTimerInterval);
             midiTimer.Elapsed += midiTimer_Elapsed;
             
@@ -633,15 +633,12 @@ namespace MidiPatchbayExtended
             {
                 MemoryReader = new System.IO.BinaryReader(MemoryFile.Open(System.IO.FileMode.Open, System.IO.FileAccess.Read));
 
-                string productVersion = "v" + Infos.AssemblyVersion().Major + "." + Infos.AssemblyVersion().Minor;
-
                 string version = "v1.0";
 
                 int versionMajor = 1;
                 int versionMinor = 0;
 
-                string MemoryFileReadString = version;
-                MemoryFileReadString = MemoryReader.ReadString();
+                string MemoryFileReadString = MemoryReader.ReadString();
 
                 // An empty header string leaves the defaults of 1.0 in place, so the older layout
                 // without preset names is assumed.
@@ -703,15 +700,12 @@ namespace MidiPatchbayExtended
             {
                 SettingsReader = new System.IO.BinaryReader(SettingsFile.Open(System.IO.FileMode.Open, System.IO.FileAccess.Read));
 
-                string productVersion = "v" + Infos.AssemblyVersion().Major + "." + Infos.AssemblyVersion().Minor;
-
                 string version = "v1.0";
 
                 int versionMajor = 1;
                 int versionMinor = 0;
 
-                string SettingsFileReadString = version;
-                SettingsFileReadString = SettingsReader.ReadString();
+                string SettingsFileReadString = SettingsReader.ReadString();
 
                 if (SettingsFileReadString != "")
                 {
